@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+namespace ChartfxLib
+{
+    /// <summary>
+    /// Its parameters must match ChangePalette, DispId 8; nRes goes back by reference.
+    /// </summary>
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void _ChartFXEvents_ChangePaletteEventHandler(short nIndex, ref short nRes);
+}

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+namespace ChartfxLib
+{
+    /// <summary>
+    /// Its parameters must match RButtonUp, DispId 24; x and y are short.
+    /// </summary>
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void _ChartFXEvents_RButtonUpEventHandler(short x, short y, ref short nRes);
+}
