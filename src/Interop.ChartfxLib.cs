@@ -239,6 +239,102 @@ namespace ChartfxLib {
                 
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispIdAttribute(-552)]
         public virtual extern void AboutBox();
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_LButtonDblClk(_DChartfxEvents_LButtonDblClkEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_LButtonDblClk(_DChartfxEvents_LButtonDblClkEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_RButtonDown(_DChartfxEvents_RButtonDownEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_RButtonDown(_DChartfxEvents_RButtonDownEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_ChangeValue(_DChartfxEvents_ChangeValueEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ChangeValue(_DChartfxEvents_ChangeValueEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_ChangeString(_DChartfxEvents_ChangeStringEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ChangeString(_DChartfxEvents_ChangeStringEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_ChangeColor(_DChartfxEvents_ChangeColorEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ChangeColor(_DChartfxEvents_ChangeColorEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_Destroy(_DChartfxEvents_DestroyEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Destroy(_DChartfxEvents_DestroyEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_ReadFile(_DChartfxEvents_ReadFileEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ReadFile(_DChartfxEvents_ReadFileEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_ChangePalette(_DChartfxEvents_ChangePaletteEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ChangePalette(_DChartfxEvents_ChangePaletteEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_ChangeFont(_DChartfxEvents_ChangeFontEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ChangeFont(_DChartfxEvents_ChangeFontEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_ReadTemplate(_DChartfxEvents_ReadTemplateEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ReadTemplate(_DChartfxEvents_ReadTemplateEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_ChangePattern(_DChartfxEvents_ChangePatternEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ChangePattern(_DChartfxEvents_ChangePatternEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_ChangePattPal(_DChartfxEvents_ChangePattPalEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ChangePattPal(_DChartfxEvents_ChangePattPalEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_Menu(_DChartfxEvents_MenuEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Menu(_DChartfxEvents_MenuEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_ChangeType(_DChartfxEvents_ChangeTypeEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ChangeType(_DChartfxEvents_ChangeTypeEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_UserScroll(_DChartfxEvents_UserScrollEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_UserScroll(_DChartfxEvents_UserScrollEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void add_GetLegend(_DChartfxEvents_GetLegendEventHandler handler);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void remove_GetLegend(_DChartfxEvents_GetLegendEventHandler handler);
     }
 
     /// <summary>

@@ -4,7 +4,6 @@ namespace ChartfxLib
     /// <summary>
     /// Its parameters must match ChangeColor, DispId 5, including ref nRes.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ChartFXEvents_ChangeColorEventHandler(short nType, short nIndex, ref short nRes);
 }

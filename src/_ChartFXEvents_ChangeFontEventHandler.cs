@@ -5,6 +5,5 @@ namespace ChartfxLib
     /// Its parameters must match ChangeFont, DispId 9; nRes goes back by reference.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ChartFXEvents_ChangeFontEventHandler(short nIndex, ref short nRes);
 }

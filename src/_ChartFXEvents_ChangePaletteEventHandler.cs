@@ -5,6 +5,5 @@ namespace ChartfxLib
     /// Its parameters must match ChangePalette, DispId 8; nRes goes back by reference.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ChartFXEvents_ChangePaletteEventHandler(short nIndex, ref short nRes);
 }

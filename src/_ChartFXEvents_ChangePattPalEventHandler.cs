@@ -4,7 +4,6 @@ namespace ChartfxLib
     /// <summary>
     /// Delegate for the hidden ChangePattPal event, DispId 12; its signature must still match.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ChartFXEvents_ChangePattPalEventHandler(short nIndex, ref short nRes);
 }

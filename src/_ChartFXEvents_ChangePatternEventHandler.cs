@@ -5,6 +5,5 @@ namespace ChartfxLib
     /// Its parameters must match ChangePattern, DispId 11, including ref nRes.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ChartFXEvents_ChangePatternEventHandler(short nType, short nIndex, ref short nRes);
 }

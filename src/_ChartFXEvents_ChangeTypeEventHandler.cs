@@ -4,7 +4,6 @@ namespace ChartfxLib
     /// <summary>
     /// Its parameters must match ChangeType, DispId 14; nRes goes back by reference.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ChartFXEvents_ChangeTypeEventHandler(short nType, ref short nRes);
 }

@@ -5,6 +5,5 @@ namespace ChartfxLib
     /// Hidden, non-COM-visible delegate whose parameters match ChangeValue, DispId 3.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ChartFXEvents_ChangeValueEventHandler(double dValue, short nSerie, int nPoint, ref short nRes);
 }

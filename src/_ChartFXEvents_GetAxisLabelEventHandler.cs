@@ -4,7 +4,6 @@ namespace ChartfxLib
     /// <summary>
     /// Its parameters must match GetAxisLabel, DispId 29; nRes goes back by reference.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ChartFXEvents_GetAxisLabelEventHandler(short nAxis, ref short nRes);
 }

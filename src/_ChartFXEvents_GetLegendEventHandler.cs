@@ -4,7 +4,6 @@ namespace ChartfxLib
     /// <summary>
     /// Delegate for the hidden GetLegend event, DispId 16; its signature must still match.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ChartFXEvents_GetLegendEventHandler(short nIndex, ref short nRes);
 }

@@ -4,7 +4,6 @@ namespace ChartfxLib
     /// <summary>
     /// Its parameters must match GetPointLabel, DispId 28; nPoint is int while nSerie is short.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ChartFXEvents_GetPointLabelEventHandler(short nSerie, int nPoint, ref short nRes);
 }

@@ -5,6 +5,5 @@ namespace ChartfxLib
     /// Its parameters must match GetTip, DispId 31, with nHit first.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ChartFXEvents_GetTipEventHandler(short nHit, short nSerie, int nPoint, ref short nRes);
 }

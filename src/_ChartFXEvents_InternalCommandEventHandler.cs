@@ -5,6 +5,5 @@ namespace ChartfxLib
     /// Its parameters must match InternalCommand, DispId 17, including ref nRes.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ChartFXEvents_InternalCommandEventHandler(int wParam, int lParam, ref short nRes);
 }

@@ -4,7 +4,6 @@ namespace ChartfxLib
     /// <summary>
     /// Its parameters must match LButtonDown, DispId 22; x and y are short.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ChartFXEvents_LButtonDownEventHandler(short x, short y, ref short nRes);
 }

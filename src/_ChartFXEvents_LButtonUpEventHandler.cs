@@ -5,6 +5,5 @@ namespace ChartfxLib
     /// Its parameters must match LButtonUp, DispId 23; x and y are short.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ChartFXEvents_LButtonUpEventHandler(short x, short y, ref short nRes);
 }

@@ -5,6 +5,5 @@ namespace ChartfxLib
     /// Its parameters must match PostPaint, DispId 20; w and h are short.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ChartFXEvents_PostPaintEventHandler(short w, short h, int lPaint, ref short nRes);
 }

@@ -5,6 +5,5 @@ namespace ChartfxLib
     /// Its parameters must match PrePaintMarker, DispId 30, including ref nRes.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ChartFXEvents_PrePaintMarkerEventHandler(short nSerie, int nPoint, ref short nRes);
 }

@@ -5,6 +5,5 @@ namespace ChartfxLib
     /// Its parameters must match RButtonDblClk, DispId 26, which has no series or point arguments.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ChartFXEvents_RButtonDblClkEventHandler(short x, short y, ref short nRes);
 }

@@ -5,6 +5,5 @@ namespace ChartfxLib
     /// Its parameters must match RButtonDown, DispId 2, which includes series and point.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ChartFXEvents_RButtonDownEventHandler(short x, short y, short nSerie, int nPoint, ref short nRes);
 }

@@ -5,6 +5,5 @@ namespace ChartfxLib
     /// Its parameters must match RButtonUp, DispId 24; x and y are short.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ChartFXEvents_RButtonUpEventHandler(short x, short y, ref short nRes);
 }

@@ -6,6 +6,5 @@ namespace ChartfxLib
     /// control.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ChartFXEvents_ReadTemplateEventHandler();
 }

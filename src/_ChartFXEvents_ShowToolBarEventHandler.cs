@@ -4,7 +4,6 @@ namespace ChartfxLib
     /// <summary>
     /// Its parameters must match ShowToolBar, DispId 18; nRes goes back by reference.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ChartFXEvents_ShowToolBarEventHandler(short nType, ref short nRes);
 }

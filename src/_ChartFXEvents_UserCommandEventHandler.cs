@@ -4,7 +4,6 @@ namespace ChartfxLib
     /// <summary>
     /// Its parameters must match UserCommand, DispId 27, including ref nRes.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _ChartFXEvents_UserCommandEventHandler(int wParam, int lParam, ref short nRes);
 }

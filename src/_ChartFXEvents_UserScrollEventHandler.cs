@@ -5,6 +5,5 @@ namespace ChartfxLib
     /// Its parameters must match UserScroll, DispId 15, including both int scroll values.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _ChartFXEvents_UserScrollEventHandler(int wScrollMsg, int wScrollParam, ref short nRes);
 }
