@@ -23,8 +23,28 @@ class Program {
         for (short i = 0; i < args.Length - 1; i++)
             Console.WriteLine("XValue[" + i + "]: " + chart.get_XValue(i).ToString(CultureInfo.InvariantCulture));
         Console.WriteLine("Calls the control received:");
-        foreach (string call in ChartfxControl.Of(chart).Calls)
+        ChartfxControl control = ChartfxControl.Of(chart);
+        foreach (string call in control.Calls)
             Console.WriteLine("  " + call);
+
+        _DChartfxEvents_Event events = ChartfxControl.Events(chart);
+        int runs = 0;
+        _DChartfxEvents_LButtonDblClkEventHandler handler = (short x, short y, short nSerie, int nPoint, ref short nRes) => {
+            runs++;
+            Console.WriteLine("LButtonDblClk at (" + x + ", " + y + "), series " + nSerie + ", point " + nPoint);
+            nRes = (short)(100 + nPoint);
+        };
+        events.add_LButtonDblClk(handler);
+        for (int point = 0; point < 2; point++) {
+            short nRes = 0;
+            control.Raise(sink => sink.LButtonDblClk((short)(10 * point), 5, 0, point, ref nRes));
+            Console.WriteLine("nRes back at the control: " + nRes);
+        }
+        events.remove_LButtonDblClk(handler);
+        runs = 0;
+        short lastRes = 0;
+        control.Raise(sink => sink.LButtonDblClk(30, 5, 0, 2, ref lastRes));
+        Console.WriteLine("Raised again after remove_LButtonDblClk: the handler ran " + runs + " times, nRes " + lastRes);
         return 0;
     }
 }

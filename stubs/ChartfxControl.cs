@@ -3,6 +3,9 @@
 // the example, never into the library: Register() makes new Chartfx() create a ChartfxControl,
 // and every call that the library makes through ChartfxClass then reaches it. It draws nothing:
 // it keeps the indexed properties that are set and records each other call with its arguments.
+// As the control's connection point it keeps the sinks advised on it, and Raise fires an event on
+// them; Events(chart) does the part of the .NET runtime on Windows that Mono lacks, creating the
+// event provider that the library names for a chart.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -228,11 +231,16 @@ namespace ChartfxStub {
         void set_DecimalsNum([In] short index, [In] short p1);
     }
 
-    public class ChartfxControl : IChartfxDispatch {
+#pragma warning disable 618 // the library's provider uses the UCOM connection point interfaces
+    public class ChartfxControl : IChartfxDispatch, UCOMIConnectionPointContainer, UCOMIConnectionPoint {
         /// <summary>Each call other than a property's, as "Name(arg, ...)", in the order made.</summary>
         public readonly List<string> Calls = new List<string>();
 
+        /// <summary>The sinks advised on the control's connection point, by cookie.</summary>
+        public readonly Dictionary<int, _DChartfxEvents> Sinks = new Dictionary<int, _DChartfxEvents>();
+
         readonly Dictionary<string, object> properties = new Dictionary<string, object>();
+        int lastCookie;
 
         /// <summary>
         /// Makes new Chartfx() create a ChartfxControl, as registering the control would on
@@ -254,6 +262,43 @@ namespace ChartfxStub {
                 Marshal.Release(unknown);
             }
         }
+
+        /// <summary>
+        /// Does what the runtime does on Windows at a chart's first add_ call: creates the provider
+        /// that the ComEventInterfaceAttribute of _DChartfxEvents_Event names, over the chart.
+        /// </summary>
+        public static _DChartfxEvents_Event Events(object chart) {
+            ComEventInterfaceAttribute events = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(
+                typeof(_DChartfxEvents_Event), typeof(ComEventInterfaceAttribute));
+            return (_DChartfxEvents_Event)Activator.CreateInstance(events.EventProvider,
+                BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { chart }, null);
+        }
+
+        /// <summary>Raises an event as the control would, on every sink advised now.</summary>
+        public void Raise(Action<_DChartfxEvents> raise) {
+            foreach (_DChartfxEvents sink in Sinks.Values.ToList())
+                raise(sink);
+        }
+
+        public void FindConnectionPoint(ref Guid riid, out UCOMIConnectionPoint ppCP) {
+            if (riid != typeof(_DChartfxEvents).GUID)
+                throw new COMException("no connection point for " + riid, unchecked((int)0x80040200)); // CONNECT_E_NOCONNECTION
+            ppCP = this;
+        }
+
+        public void Advise(object pUnkSink, out int pdwCookie) {
+            pdwCookie = ++lastCookie;
+            Sinks.Add(pdwCookie, (_DChartfxEvents)pUnkSink);
+        }
+
+        public void Unadvise(int dwCookie) {
+            Sinks.Remove(dwCookie);
+        }
+
+        public void EnumConnectionPoints(out UCOMIEnumConnectionPoints ppEnum) { throw new NotImplementedException(); }
+        public void GetConnectionInterface(out Guid pIID) { throw new NotImplementedException(); }
+        public void GetConnectionPointContainer(out UCOMIConnectionPointContainer ppCPC) { throw new NotImplementedException(); }
+        public void EnumConnections(out UCOMIEnumConnections ppEnum) { throw new NotImplementedException(); }
 
         int Record(string name, params object[] args) {
             Calls.Add(name + "(" + string.Join(", ", args.Select(a => Convert.ToString(a, CultureInfo.InvariantCulture))) + ")");
