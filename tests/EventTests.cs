@@ -1,17 +1,15 @@
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 using ChartfxLib;
 using ChartfxStub;
 using Xunit;
 
 public class EventTests {
-    readonly Chartfx chart;
     readonly ChartfxControl control;
     readonly _DChartfxEvents_Event events;
 
     public EventTests() {
         ChartfxControl.Register();
-        chart = new Chartfx();
+        Chartfx chart = new Chartfx();
         control = ChartfxControl.Of(chart);
         events = ChartfxControl.Events(chart);
     }
