@@ -447,10 +447,9 @@ namespace ChartfxLib {
         public const int CST_GALLERYEXT = 65472;
         
         /// <summary>
-        /// 425984 = 131072 + 262144 + 32768; it takes in the 3D and rotate bits and the HILOW bit,
-        /// but not CST_CLUSTER.
+        /// 917504 = 131072 + 262144 + 524288, the 3D, rotate and cluster bits.
         /// </summary>
-        public const int CST_VIEW = 425984;
+        public const int CST_VIEW = 917504;
         
         /// <summary>
         /// 14680064 = 2097152 + 4194304 + 8388608, the legend, vertical grid and horizontal grid

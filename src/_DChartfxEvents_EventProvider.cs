@@ -20,12 +20,12 @@ namespace ChartfxLib
         private UCOMIConnectionPointContainer m_ConnectionPointContainer;
         /// <summary>
         /// One sink helper per live subscription, in the order added, across all event kinds. It is
-        /// null before the first add and after the last remove.
+        /// null before the first add, after the last remove and after Dispose.
         /// </summary>
         private ArrayList m_aEventSinkHelpers;
         /// <summary>
-        /// Null until the first add, and reset to null when the last subscription goes. The add
-        /// accessors test this field to decide whether Init must run again.
+        /// Null until the first add, and reset to null when the last subscription goes or at
+        /// Dispose. The add accessors test this field to decide whether Init must run again.
         /// </summary>
         UCOMIConnectionPoint m_ConnectionPoint;
         
@@ -43,7 +43,7 @@ namespace ChartfxLib
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmpConnectionPoint);
             m_ConnectionPoint = ((UCOMIConnectionPoint)(tmpConnectionPoint));
             // A fresh list on every Init. Any earlier list was discarded together with the
-            // connection point when the last subscription was removed.
+            // connection point when the last subscription was removed or at Dispose.
             m_aEventSinkHelpers = new ArrayList();
         }
         
@@ -92,6 +92,11 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                // No add has run yet, or the last subscription was removed: nothing to remove.
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 // Counted before removal, so the count includes the helper about to go.
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
@@ -171,6 +176,10 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
                 if ((0 < eventCount))
@@ -239,6 +248,10 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
                 if ((0 < eventCount))
@@ -305,6 +318,10 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
                 if ((0 < eventCount))
@@ -370,6 +387,10 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
                 if ((0 < eventCount))
@@ -436,6 +457,10 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
                 if ((0 < eventCount))
@@ -502,6 +527,10 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
                 if ((0 < eventCount))
@@ -567,6 +596,10 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
                 if ((0 < eventCount))
@@ -632,6 +665,10 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
                 if ((0 < eventCount))
@@ -697,6 +734,10 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
                 if ((0 < eventCount))
@@ -762,6 +803,10 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
                 if ((0 < eventCount))
@@ -827,6 +872,10 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
                 if ((0 < eventCount))
@@ -892,6 +941,10 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
                 if ((0 < eventCount))
@@ -957,6 +1010,10 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
                 if ((0 < eventCount))
@@ -1022,6 +1079,10 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
                 if ((0 < eventCount))
@@ -1088,6 +1149,10 @@ namespace ChartfxLib
             Monitor.Enter(this);
             try
             {
+                if ((m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 int eventCount = m_aEventSinkHelpers.Count;
                 int eventIndex = 0;
                 if ((0 < eventCount))
@@ -1131,11 +1196,31 @@ namespace ChartfxLib
         }
         
         /// <summary>
-        /// Only suppresses finalization. Subscriptions stay advised until each is removed through
-        /// its remove accessor.
+        /// Unadvises every subscription still advised and drops the connection point, then
+        /// suppresses finalization. A later add runs Init again.
         /// </summary>
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if ((m_ConnectionPoint != null))
+                {
+                    int eventCount = m_aEventSinkHelpers.Count;
+                    int eventIndex;
+                    for (eventIndex = 0; (eventIndex < eventCount); eventIndex = (eventIndex + 1))
+                    {
+                        _DChartfxEvents_SinkHelper helper = ((_DChartfxEvents_SinkHelper)(m_aEventSinkHelpers[eventIndex]));
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }

@@ -37,4 +37,10 @@ public class ChartTests {
         Assert.Equal(new[] { "ExportFile(/tmp/sales.chart)", "ShowDialog(39, 0)", "SetStripe(1, 2.5, 10, 255)", "Refresh()" },
             ChartfxControl.Of(chart).Calls);
     }
+
+    [Fact]
+    public void TheViewToolMaskTakesInThe3DRotateAndClusterButtons() {
+        Assert.Equal(CustomToolConstants.CST_3D | CustomToolConstants.CST_ROTATE | CustomToolConstants.CST_CLUSTER,
+            CustomToolConstants.CST_VIEW);
+    }
 }

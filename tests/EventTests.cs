@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using ChartfxLib;
 using ChartfxStub;
@@ -86,6 +87,7 @@ public class EventTests {
     [Fact]
     public void RemovingAHandlerThatWasNeverAddedChangesNothing() {
         var runs = new List<string>();
+        events.remove_LButtonDblClk(Counter(runs, "before any add"));
         events.add_LButtonDblClk(Counter(runs, "a"));
         events.add_RButtonDown((short x, short y, short nSerie, int nPoint, ref short nRes) => runs.Add("down"));
 
@@ -108,5 +110,18 @@ public class EventTests {
 
         control.Raise(sink => sink.RButtonDown(1, 1, 0, 0, ref res));
         Assert.Equal(new[] { "down" }, runs);
+    }
+
+    [Fact]
+    public void DisposingTheProviderUnadvisesEverySubscription() {
+        var runs = new List<string>();
+        events.add_LButtonDblClk(Counter(runs, "a"));
+        events.add_RButtonDown((short x, short y, short nSerie, int nPoint, ref short nRes) => runs.Add("down"));
+
+        ((IDisposable)events).Dispose();
+        DoubleClick(1, 1, 0, 0);
+
+        Assert.Empty(runs);
+        Assert.Empty(control.Sinks);
     }
 }
