@@ -34,14 +34,12 @@ namespace ChartfxLib
         /// </summary>
         private void Init()
         {
-            UCOMIConnectionPoint tmpConnectionPoint = null;
             // Interface ID of the event source interface. FindConnectionPoint matches on exactly
-            // this ID, so the bytes must stay as they are.
-            Guid g = new Guid(new byte[] {0xB1, 0x88, 0xC4, 0x2D, 0x91, 0xD8, 0x1B, 0x10, 0x86, 0x52, 0x00, 0xAA, 0x00, 0x3A, 0x55, 0x93});
+            // this ID.
+            Guid g = typeof(_DChartfxEvents).GUID;
             // If the container has no connection point for this ID, the COM call throws. The
             // exception leaves through the calling add accessor with m_ConnectionPoint still null.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmpConnectionPoint);
-            m_ConnectionPoint = ((UCOMIConnectionPoint)(tmpConnectionPoint));
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
             // A fresh list on every Init. Any earlier list was discarded together with the
             // connection point when the last subscription was removed or at Dispose.
             m_aEventSinkHelpers = new ArrayList();
